@@ -1,0 +1,19 @@
+namespace DataBackUpDB.Classes.Info
+{
+    /// <summary>
+    /// One row of tbl_BackUpHistory. Dates and times are kept as text to match the string bindings.
+    /// </summary>
+    class BackUpHistoryInfo
+    {
+    
+        public int backUpHistoryId { get; set; }
+        public string date { get; set; }
+        public string backUpInterval { get; set; }
+        public string backUpStart { get; set; }
+        public string backUpEnd { get; set; }
+        public string description { get; set; }
+        public string copiedTo { get; set; }
+        public string status { get; set; }
+
+    }
+}

@@ -1,0 +1,17 @@
+namespace Restore.Classes.Info
+{
+    /// <summary>
+    /// Mirrors tbl_BackUpHistory. All dates and times are kept as text.
+    /// </summary>
+    class BackUpHistoryInfo
+    {
+        public int backUpHistoryId { get; set; }
+        public string date { get; set; }
+        public string backUpInterval { get; set; }
+        public string backUpStart { get; set; }
+        public string backUpEnd { get; set; }
+        public string description { get; set; }
+        public string copiedTo { get; set; }
+        public string status { get; set; }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Threading;
+
+
+namespace ServiceFile
+{
+    /// <summary>
+    /// Appends timestamped lines to a log file under a fixed folder, with one shared instance per
+    /// process.
+    /// </summary>
+    class Logger
+    {
+        public static Mutex mutexL;
+        public static Logger instanceL = null;
+        public static string szPath;
+        public static Logger GetInstance()
+        {
+            if (instanceL == null)
+            {
+                instanceL = new Logger();
+            }
+            return instanceL;
+        }
+        public string szFilePath = @"\UnInstallLog.log";
+        public string szPrefix = "UnInstall Log: ";
+        public Logger()
+        {
+            try
+            {              
+                szPath = "C:\\Selnetec";
+                mutexL = new Mutex();
+            }
+            catch (Exception ex)
+            {
+                WriteLog("Logger  Error: " + ex.Message, szFilePath, szPrefix);
+            }
+        }
+        public void WriteLog(string log, string szFilePath, string szlogPrefix)
+        {
+            // The mutex is unnamed, so it only serialises writers inside this process; an
+            // exception while writing skips the release.
+            mutexL.WaitOne();  // to avoid file content mixing           
+            using (StreamWriter tw1 = new StreamWriter(szPath + szFilePath, true))//to wirte to File
+            {
+                var dt = DateTime.Now;
+                // Month comes first, e.g. 03-07-2024 14:05:09 for 7 March.
+                var sf = dt.ToString("MM-dd-yyyy HH:mm:ss");
+                tw1.WriteLine(sf+" - " + szlogPrefix + log);
+            }
+            mutexL.ReleaseMutex();
+        }
+
+    }
+}
