@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+// The programs share the working folder, the registry and static state: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SuiteTests
+{
+    static class Suite
+    {
+        /// <summary>
+        /// Makes a new empty folder, the working folder in which a program finds its Windows paths.
+        /// </summary>
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "suite-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
+        /// Runs one of the built programs under Mono in the given working folder and waits for it.
+        /// </summary>
+        public static void RunProgram(string exe, string workingFolder)
+        {
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\"")
+            {
+                WorkingDirectory = workingFolder,
+                UseShellExecute = false
+            };
+            using (Process program = Process.Start(start))
+            {
+                Assert.True(program.WaitForExit(60000), exe + " did not end");
+            }
+        }
+    }
+}
