@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Xunit;
 
 // The programs share the working folder, the registry and static state: one test at a time.
@@ -18,6 +20,29 @@ namespace SuiteTests
             string folder = Path.Combine(Path.GetTempPath(), "suite-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
+        }
+
+        /// <summary>
+        /// Waits, ten seconds at most, until no process runs whose command line names the program.
+        /// </summary>
+        public static void WaitForProgram(string name)
+        {
+            for (int i = 0; i < 200 && Directory.GetDirectories("/proc").Any(p => Names(p, name)); i++)
+            {
+                Thread.Sleep(50);
+            }
+        }
+
+        static bool Names(string process, string name)
+        {
+            try
+            {
+                return File.ReadAllText(Path.Combine(process, "cmdline")).Contains(name);
+            }
+            catch (IOException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

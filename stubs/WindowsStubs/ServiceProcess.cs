@@ -1,20 +1,19 @@
 // Stand-in for Windows' service control manager (System.ServiceProcess and
-// System.Configuration.Install), which Mono ships unimplemented. Installed services are kept under
-// the registry key HKLM\SYSTEM\CurrentControlSet\Services, which Mono keeps on disk, so every
-// program on this machine sees the same services. Mono stores key names in lower case, so each
-// service keeps its own name in a value. No service process is started: Start only marks the
-// service running.
+// System.Configuration.Install), which Mono ships unimplemented. Each installed service is a file,
+// named after the service and holding its status, in one folder under the all-users application
+// data folder, so every program on this machine sees the same services. (Mono's registry would
+// not do: each process keeps its own copy of a key that another program has deleted.) No service
+// process is started: Start only marks the service running.
 using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using Microsoft.Win32;
 
 namespace System.ServiceProcess
 {
     public class ServiceController
     {
-        internal const string ServicesKey = @"SYSTEM\CurrentControlSet\Services";
+        internal static readonly string ServicesFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ServiceControlManager");
 
         public ServiceController(string name)
         {
@@ -25,26 +24,22 @@ namespace System.ServiceProcess
 
         public static ServiceController[] GetServices()
         {
-            using (RegistryKey services = Registry.LocalMachine.CreateSubKey(ServicesKey))
-            {
-                return services.GetSubKeyNames().Select(key => new ServiceController((string)services.OpenSubKey(key).GetValue("ServiceName", key))).ToArray();
-            }
+            Directory.CreateDirectory(ServicesFolder);
+            return Directory.GetFiles(ServicesFolder).Select(file => new ServiceController(Path.GetFileName(file))).ToArray();
         }
 
         public void Start()
         {
-            using (RegistryKey service = Registry.LocalMachine.OpenSubKey(ServicesKey + "\\" + ServiceName, true))
+            string service = Path.Combine(ServicesFolder, ServiceName);
+            if (!File.Exists(service))
             {
-                if (service == null)
-                {
-                    throw new InvalidOperationException("Service " + ServiceName + " was not found on computer '.'.");
-                }
-                if ((string)service.GetValue("Status") == "Running")
-                {
-                    throw new InvalidOperationException("An instance of the service " + ServiceName + " is already running.");
-                }
-                service.SetValue("Status", "Running");
+                throw new InvalidOperationException("Service " + ServiceName + " was not found on computer '.'.");
             }
+            if (File.ReadAllText(service) == "Running")
+            {
+                throw new InvalidOperationException("An instance of the service " + ServiceName + " is already running.");
+            }
+            File.WriteAllText(service, "Running");
         }
     }
 
@@ -55,14 +50,12 @@ namespace System.ServiceProcess
 
         public void Uninstall(IDictionary savedState)
         {
-            using (RegistryKey services = Registry.LocalMachine.CreateSubKey(ServiceController.ServicesKey))
+            string service = Path.Combine(ServiceController.ServicesFolder, ServiceName);
+            if (!File.Exists(service))
             {
-                if (services.OpenSubKey(ServiceName) == null)
-                {
-                    throw new Win32Exception(1060, "The specified service does not exist as an installed service: " + ServiceName);
-                }
-                services.DeleteSubKeyTree(ServiceName);
+                throw new Win32Exception(1060, "The specified service does not exist as an installed service: " + ServiceName);
             }
+            File.Delete(service);
         }
     }
 }
@@ -86,19 +79,13 @@ namespace System.Configuration.Install
         {
             string path = args[args.Length - 1];
             string name = Path.GetFileNameWithoutExtension(path.Substring(path.LastIndexOfAny(new[] { '\\', '/' }) + 1));
-            using (RegistryKey services = Registry.LocalMachine.CreateSubKey(ServiceProcess.ServiceController.ServicesKey))
+            string service = Path.Combine(ServiceProcess.ServiceController.ServicesFolder, name);
+            Directory.CreateDirectory(ServiceProcess.ServiceController.ServicesFolder);
+            if (File.Exists(service))
             {
-                if (services.OpenSubKey(name) != null)
-                {
-                    throw new InvalidOperationException("The installation failed: the service " + name + " already exists.");
-                }
-                using (RegistryKey service = services.CreateSubKey(name))
-                {
-                    service.SetValue("ServiceName", name);
-                    service.SetValue("ImagePath", path);
-                    service.SetValue("Status", "Stopped");
-                }
+                throw new InvalidOperationException("The installation failed: the service " + name + " already exists.");
             }
+            File.WriteAllText(service, "Stopped");
         }
     }
 }
