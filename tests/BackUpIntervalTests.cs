@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
@@ -16,34 +14,15 @@ namespace SuiteTests
 {
     public class BackUpIntervalTests
     {
-        static BackUpIntervalTests()
-        {
-            // Setup starts C:\Selnetec\UBSuite\Common Files\AReporterBackup.exe: put the stand-in there.
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            Process.Start("sh", "\"" + root + "/stubs/AReporterBackup/place.sh\" \"" + AppDomain.CurrentDomain.BaseDirectory + "\"").WaitForExit();
-        }
-
         /// <summary>
         /// Opens the window in a new working folder; its Load runs the first-run setup.
         /// </summary>
         static frmBackUpTime Open()
         {
-            Directory.SetCurrentDirectory(Suite.NewFolder());
+            Suite.WorkIn();
             var form = new frmBackUpTime();
             Assert.Empty(Forms.Show(form));
-            // Setup starts AReporterBackup -install and does not wait for it.
-            Suite.WaitForProgram("AReporterBackup.exe");
             return form;
-        }
-
-        static DataTable Query(string sql)
-        {
-            using (var connection = new SQLiteConnection("Data Source=" + Public_Variables.DBPath + ";Version=3;"))
-            {
-                var table = new DataTable();
-                new SQLiteDataAdapter(sql, connection).Fill(table);
-                return table;
-            }
         }
 
         static void Save(frmBackUpTime form, string interval, string expectedCaption)
@@ -63,7 +42,7 @@ namespace SuiteTests
             using (frmBackUpTime form = Open())
             {
                 Assert.Equal(new[] { "tbl_BackUpHistory", "tbl_BackUpInterval", "tbl_Structure" },
-                    Query("SELECT name FROM sqlite_master WHERE type = 'table' AND name LIKE 'tbl_%' ORDER BY name").Rows.Cast<DataRow>().Select(r => r["name"]));
+                    Suite.Query("SELECT name FROM sqlite_master WHERE type = 'table' AND name LIKE 'tbl_%' ORDER BY name").Rows.Cast<DataRow>().Select(r => r["name"]));
                 Assert.Equal(@"C:\Selnetec\UBSuite\Common Files", Registry.ClassesRoot.OpenSubKey("ActivityReporterDataBackUp").GetValue("FilePath"));
                 Assert.Contains(ServiceController.GetServices(), s => s.ServiceName == "WinService");
                 Assert.Throws<InvalidOperationException>(() => new ServiceController("WinService").Start());
@@ -81,10 +60,10 @@ namespace SuiteTests
             using (frmBackUpTime form = Open())
             {
                 Save(form, "24", "Information");
-                Query("UPDATE tbl_BackUpInterval SET date = 'old'");
+                Suite.Query("UPDATE tbl_BackUpInterval SET date = 'old'");
                 Save(form, "12", "Information");
 
-                DataRow row = Query("SELECT * FROM tbl_BackUpInterval").Rows.Cast<DataRow>().Single();
+                DataRow row = Suite.Query("SELECT * FROM tbl_BackUpInterval").Rows.Cast<DataRow>().Single();
                 Assert.Equal("12", row["backUpInterval"]);
                 Assert.Equal(Public_Variables._BackUpDirectory, row["backUpLocation"]);
                 Assert.NotEqual("old", row["date"]);
@@ -98,7 +77,7 @@ namespace SuiteTests
             using (frmBackUpTime form = Open())
             {
                 Assert.Equal(new[] { "Information" }, Forms.CloseMessageBoxes(Forms.Find<Button>(form, "btnSave").PerformClick));
-                Assert.Empty(Query("SELECT * FROM tbl_BackUpInterval").Rows);
+                Assert.Empty(Suite.Query("SELECT * FROM tbl_BackUpInterval").Rows);
             }
         }
     }

@@ -12,7 +12,10 @@ namespace SuiteTests
         /// </summary>
         public static List<string> Show(Form form)
         {
-            return CloseMessageBoxes(form.Show);
+            List<string> captions = CloseMessageBoxes(form.Show);
+            // Setup starts AReporterBackup -install and does not wait for it.
+            Suite.WaitForProgram("AReporterBackup.exe");
+            return captions;
         }
 
         public static T Find<T>(Form form, string name) where T : Control

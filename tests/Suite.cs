@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -12,6 +14,43 @@ namespace SuiteTests
 {
     static class Suite
     {
+        static bool placed;
+
+        /// <summary>
+        /// Makes a new empty folder and works in it, as a program started there would. The first
+        /// time, it also puts the AReporterBackup stand-in where setup starts it.
+        /// </summary>
+        public static string WorkIn()
+        {
+            if (!placed)
+            {
+                string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+                Process.Start("sh", "\"" + root + "/stubs/AReporterBackup/place.sh\" \"" + AppDomain.CurrentDomain.BaseDirectory + "\"").WaitForExit();
+                placed = true;
+            }
+            string folder = NewFolder();
+            Directory.SetCurrentDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
+        /// Runs SQL on the suite's database in the working folder; "?" takes the values in order.
+        /// </summary>
+        public static DataTable Query(string sql, params object[] values)
+        {
+            using (var connection = new SQLiteConnection(@"Data Source=C:\Selnetec\UBSuite\BackUp;Version=3;"))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                foreach (object value in values)
+                {
+                    command.Parameters.AddWithValue(null, value);
+                }
+                var table = new DataTable();
+                new SQLiteDataAdapter(command).Fill(table);
+                return table;
+            }
+        }
+
         /// <summary>
         /// Makes a new empty folder, the working folder in which a program finds its Windows paths.
         /// </summary>

@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SQLite;
+using DataBackUpDB.Classes;
 
 namespace DataBackUp.Classes.SP
 {

@@ -9,6 +9,8 @@ using System.ServiceProcess;
 using System.Configuration.Install;
 using System.Diagnostics;
 using Microsoft.Win32;
+using DataBackUpDB;
+using DataBackUpDB.Classes;
 
 //-------------------------------//
 // Common Subsytem stored Procedure
@@ -252,7 +254,7 @@ namespace DataBackUp.Classes.SP
             try
             {
                 SQLiteCommand cmd = new SQLiteCommand("create table IF NOT EXISTS tbl_BackUpInterval(backUpIntervalId INTEGER PRIMARY KEY AUTOINCREMENT,backUpInterval Text ," +
-                    "date TEXT ,currentDate TEXT" +
+                    "backUpLocation TEXT ,date TEXT ,currentDate TEXT" +
                     "  );", DBSqliteCon);
                 cmd.ExecuteNonQuery();
                 return true;

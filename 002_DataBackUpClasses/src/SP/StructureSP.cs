@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SQLite;
+using DataBackUpDB.Classes;
 using DataBackUp.Classes.Info;
 
 namespace DataBackUp.Classes.SP
