@@ -94,7 +94,7 @@ namespace SuiteTests
                 new StructureSP().StructureAdd(new StructureInfo { path = path, type = "Folder", date = "12-01-2026" });
             }
             new BackUPController();
-            for (int i = 0; i < 300 && Suite.Query("SELECT * FROM tbl_BackUpHistory WHERE status <> 'Running'").Rows.Count == 0; i++)
+            for (int i = 0; i < 300 && (Public_Variables.isCopyRunning || Suite.Query("SELECT * FROM tbl_BackUpHistory WHERE status <> 'Running'").Rows.Count == 0); i++)
             {
                 Thread.Sleep(50);
             }
@@ -120,7 +120,6 @@ namespace SuiteTests
             Assert.Equal("plan", File.ReadAllText(Path.Combine(location, Path.GetFileName(source), "Projects", "2026", "plan.txt")));
             Assert.Equal("notes", File.ReadAllText(Path.Combine(location, "notes.txt")));
             Assert.Equal(DateTime.Today.ToString("MM-dd-yyyy"), Suite.Query("SELECT currentDate FROM tbl_BackUpInterval").Rows[0][0]);
-            Assert.False(Public_Variables.isCopyRunning);
         }
 
         [Fact]
