@@ -17,11 +17,11 @@ namespace SuiteTests
         /// Lays the suite's database, as setup makes it, with a backup location holding nested
         /// files, and opens the window on it.
         /// </summary>
-        static frmRestore Open(out string location)
+        static frmRestore Open()
         {
             Suite.WorkIn();
             new DataBackUp.Classes.SP.CommonSP().CreateTables();
-            location = Suite.NewFolder();
+            string location = Suite.NewFolder();
             Directory.CreateDirectory(Path.Combine(location, "Projects", "2026"));
             File.WriteAllText(Path.Combine(location, "Projects", "2026", "plan.txt"), new string('p', 10000));
             File.WriteAllText(Path.Combine(location, "notes.txt"), "notes");
@@ -34,8 +34,7 @@ namespace SuiteTests
         [Fact]
         public void ARestoreCopiesNestedFilesMovesTheBarAndRecordsIt()
         {
-            string location;
-            using (frmRestore form = Open(out location))
+            using (frmRestore form = Open())
             {
                 Assert.Equal(new object[] { "notes.txt", "Projects" }, Forms.Find<ListBox>(form, "lstBackUp").Items.Cast<object>().OrderBy(i => i));
                 string destination = Path.Combine(Suite.NewFolder(), "restored");
@@ -63,8 +62,7 @@ namespace SuiteTests
         [Fact]
         public void RestoreWithNoDestinationCopiesNothing()
         {
-            string location;
-            using (frmRestore form = Open(out location))
+            using (frmRestore form = Open())
             {
                 Assert.Equal(new[] { "Information" }, Forms.CloseMessageBoxes(Forms.Find<Button>(form, "btnRestore").PerformClick));
                 Assert.Empty(Suite.Query("SELECT * FROM tbl_BackUpHistory").Rows);

@@ -20,7 +20,7 @@ namespace SuiteTests
         /// Makes a new empty folder and works in it, as a program started there would. The first
         /// time, it also puts the AReporterBackup stand-in where setup starts it.
         /// </summary>
-        public static string WorkIn()
+        public static void WorkIn()
         {
             if (!placed)
             {
@@ -28,9 +28,7 @@ namespace SuiteTests
                 Process.Start("sh", "\"" + root + "/stubs/AReporterBackup/place.sh\" \"" + AppDomain.CurrentDomain.BaseDirectory + "\"").WaitForExit();
                 placed = true;
             }
-            string folder = NewFolder();
-            Directory.SetCurrentDirectory(folder);
-            return folder;
+            Directory.SetCurrentDirectory(NewFolder());
         }
 
         /// <summary>
