@@ -1,11 +1,14 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Management.Automation;
 using System.ServiceProcess;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BackUpInterval;
 using BackUpInterval.Classes;
+using BackUpInterval.Classes.SP;
 using Microsoft.Win32;
 using Xunit;
 
@@ -50,7 +53,27 @@ namespace SuiteTests
                     Assert.Equal("RemoteSigned", shell.AddScript("Get-ExecutionPolicy -Scope CurrentUser").Invoke().Single().ToString());
                 }
                 Assert.NotNull(Forms.Find<PictureBox>(form, "picLogo").Image);
+
+                // Setup run again over the same database reports that it succeeded.
+                bool created = false;
+                Assert.Empty(Forms.CloseMessageBoxes(() => created = new CommonSP().DatabaseCreation()));
+                Suite.WaitForProgram("AReporterBackup.exe");
+                Assert.True(created);
             }
+        }
+
+        [Fact]
+        public void ALogLineThatCannotBeWrittenStillFreesTheLogForOtherThreads()
+        {
+            Suite.WorkIn();
+            Logger logger = Logger.GetInstance();
+            string log = Logger.szPath + CommonSP.szFilePath;
+            Directory.CreateDirectory(log);
+            Assert.ThrowsAny<Exception>(() => logger.WriteLog("lost", CommonSP.szFilePath, CommonSP.szPrefix));
+            Directory.Delete(log);
+
+            Assert.True(Task.Run(() => logger.WriteLog("written", CommonSP.szFilePath, CommonSP.szPrefix)).Wait(5000));
+            Assert.Contains("written", File.ReadAllText(log));
         }
 
         [Fact]

@@ -55,17 +55,23 @@ namespace BackUpInterval
       // The mutex has no name, so it only stops threads of this process from writing at once.
       // Other processes are not held back.
       mutexL.WaitOne();
-      // The path is plain concatenation, so szFilePath must begin with a backslash because szPath
-      // does not end with one. The true flag appends rather than overwrites.
-      using (StreamWriter w = new StreamWriter(szPath + szFilePath, true))
+      try
       {
-        DateTime date = DateTime.Now;
-        // Month comes first and hours use the 24-hour clock, so entries sort by time only within
-        // one day.
-        string datestr = date.ToString("MM-dd-yyyy HH:mm:ss");
-        w.WriteLine(datestr + " - " + szlogPrefix + log);
+        // The path is plain concatenation, so szFilePath must begin with a backslash because szPath
+        // does not end with one. The true flag appends rather than overwrites.
+        using (StreamWriter w = new StreamWriter(szPath + szFilePath, true))
+        {
+          DateTime date = DateTime.Now;
+          // Month comes first and hours use the 24-hour clock, so entries sort by time only within
+          // one day.
+          string datestr = date.ToString("MM-dd-yyyy HH:mm:ss");
+          w.WriteLine(datestr + " - " + szlogPrefix + log);
+        }
       }
-      mutexL.ReleaseMutex();
+      finally
+      {
+        mutexL.ReleaseMutex();
+      }
     }
   }
 }

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace System.ServiceProcess
 {
-    public class ServiceController
+    public class ServiceController : Component
     {
         internal static readonly string ServicesFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ServiceControlManager");
 

@@ -81,7 +81,7 @@ namespace BackUpInterval.Classes.SP
                             }
                         }
                     }
-
+                    Result = true;
                 }
                 else
                 {
@@ -131,6 +131,7 @@ namespace BackUpInterval.Classes.SP
                     else
                     {
                         regkey.SetValue("FilePath", strInfo);
+                        regkey.Close();
                     }
                     // An existing AReporterBackup is uninstalled first so the install below always
                     // starts from a clean registration.
@@ -142,7 +143,7 @@ namespace BackUpInterval.Classes.SP
                         logger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                         // Create the ServiceInstaller for the service
                         var AReporterinstaller = new ServiceInstaller();
-                        var AReportercontext = new InstallContext(strAReporterServicePath, null);
+                        var AReportercontext = new InstallContext(null, new[] { "/assemblypath=" + strAReporterServicePath });
                         AReporterinstaller.Context = AReportercontext;
                         AReporterinstaller.ServiceName = "AReporterBackup";
                         AReporterinstaller.Uninstall(null);
@@ -159,7 +160,7 @@ namespace BackUpInterval.Classes.SP
                         logger.WriteLog("WinService Exists", szFilePath, szPrefix);
                         // Create the ServiceInstaller for the service
                         var installer = new ServiceInstaller();
-                        var context = new InstallContext(strWinServicePath, null);
+                        var context = new InstallContext(null, new[] { "/assemblypath=" + strWinServicePath });
                         installer.Context = context;
                         installer.ServiceName = "WinService";
                         installer.Uninstall(null);
@@ -169,9 +170,11 @@ namespace BackUpInterval.Classes.SP
                     // Runs the installers inside WinService.exe. It throws on failure, which lands
                     // in the catch and leaves Result false.
                     ManagedInstallerClass.InstallHelper(new string[] { strWinServicePath });
-                    ServiceController WinService = new ServiceController("WinService");
-                    // Start returns without waiting for the service to reach Running.
-                    WinService.Start();
+                    using (ServiceController WinService = new ServiceController("WinService"))
+                    {
+                        // Start returns without waiting for the service to reach Running.
+                        WinService.Start();
+                    }
                     logger.WriteLog("WinService Installed", szFilePath, szPrefix);
                     // True only when every step above finished without an exception.
                     Result = true;
