@@ -37,6 +37,12 @@ namespace SuiteTests
         {
             using (Form1 form = Open())
             {
+                // Setup run again over the same database reports that it succeeded.
+                bool created = false;
+                Assert.Empty(Forms.CloseMessageBoxes(() => created = new CommonSP().DatabaseCreation()));
+                Suite.WaitForProgram("AReporterBackup.exe");
+                Assert.True(created);
+
                 Assert.Equal(new[] { "Information" }, Forms.CloseMessageBoxes(() => Click(form, "btnAdd")));
                 Assert.Empty(Paths());
 

@@ -53,6 +53,7 @@ namespace DataBackUp.Classes.SP
                     // May run on a freshly created empty file or on an older database. Every table
                     // uses IF NOT EXISTS, so both cases work.
                     CreateTables();
+                    result = true;
                 }
                 else
                 {
@@ -98,6 +99,7 @@ namespace DataBackUp.Classes.SP
                     else
                     {
                         appReg.SetValue("FilePath", folder);
+                        appReg.Close();
                     }
                     // An already registered service is uninstalled before being installed again,
                     // so a rerun replaces it instead of failing on a duplicate name.
@@ -107,7 +109,7 @@ namespace DataBackUp.Classes.SP
                     {
                         logger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                         ServiceInstaller serviceInstaller = new ServiceInstaller();
-                        InstallContext Context = new InstallContext(installPath, null);
+                        InstallContext Context = new InstallContext(null, new[] { "/assemblypath=" + installPath });
                         serviceInstaller.Context = Context;
                         serviceInstaller.ServiceName = "AReporterBackup";
                         serviceInstaller.Uninstall(null);
@@ -122,7 +124,7 @@ namespace DataBackUp.Classes.SP
                     {
                         logger.WriteLog("WinService Exists", szFilePath, szPrefix);
                         ServiceInstaller ss = new ServiceInstaller();
-                        InstallContext context = new InstallContext(strWinServicePath, null);
+                        InstallContext context = new InstallContext(null, new[] { "/assemblypath=" + strWinServicePath });
                         ss.Context = context;
                         ss.ServiceName = "WinService";
                         ss.Uninstall(null);
@@ -133,10 +135,12 @@ namespace DataBackUp.Classes.SP
                     // throws and lands in the catch.
                     ManagedInstallerClass.InstallHelper(new string[] { strWinServicePath });
 
-                    ServiceController sc = new ServiceController("WinService");
-                    // Throws if the service is already running or was not installed, leaving
-                    // result false.
-                    sc.Start();
+                    using (ServiceController sc = new ServiceController("WinService"))
+                    {
+                        // Throws if the service is already running or was not installed, leaving
+                        // result false.
+                        sc.Start();
+                    }
                     logger.WriteLog("WinService Started", szFilePath, szPrefix);
                     result = true;
                 }
