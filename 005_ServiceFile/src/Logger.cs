@@ -38,17 +38,23 @@ namespace ServiceFile
         }
         public void WriteLog(string log, string szFilePath, string szlogPrefix)
         {
-            // The mutex is unnamed, so it only serialises writers inside this process; an
-            // exception while writing skips the release.
+            // The mutex is unnamed, so it only serialises writers inside this process; it is
+            // released even when writing throws.
             mutexL.WaitOne();  // to avoid file content mixing           
-            using (StreamWriter tw1 = new StreamWriter(szPath + szFilePath, true))//to wirte to File
+            try
             {
-                var dt = DateTime.Now;
-                // Month comes first, e.g. 03-07-2024 14:05:09 for 7 March.
-                var sf = dt.ToString("MM-dd-yyyy HH:mm:ss");
-                tw1.WriteLine(sf+" - " + szlogPrefix + log);
+                using (StreamWriter tw1 = new StreamWriter(szPath + szFilePath, true))//to wirte to File
+                {
+                    var dt = DateTime.Now;
+                    // Month comes first, e.g. 03-07-2024 14:05:09 for 7 March.
+                    var sf = dt.ToString("MM-dd-yyyy HH:mm:ss");
+                    tw1.WriteLine(sf+" - " + szlogPrefix + log);
+                }
             }
-            mutexL.ReleaseMutex();
+            finally
+            {
+                mutexL.ReleaseMutex();
+            }
         }
 
     }

@@ -35,9 +35,9 @@ namespace ServiceFile
                 {
                     objLogger.WriteLog("WinService Exists", szFilePath, szPrefix);
                     ServiceInstaller ssi = new ServiceInstaller();
-                    // The install context points at the service executable; a null command line
-                    // means no extra installer arguments.
-                    InstallContext Context = new InstallContext(strWinServicePath, null);
+                    // The install context names the service executable in its command line and
+                    // keeps no log file.
+                    InstallContext Context = new InstallContext(null, new[] { "/assemblypath=" + strWinServicePath });
                     ssi.Context = Context;
                     ssi.ServiceName = "WinService";
                     ssi.Uninstall(null);
@@ -65,7 +65,7 @@ namespace ServiceFile
                 {
                     objLogger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                     ServiceInstaller ssi = new ServiceInstaller();
-                    InstallContext Context = new InstallContext(strPath, null);
+                    InstallContext Context = new InstallContext(null, new[] { "/assemblypath=" + strPath });
                     ssi.Context = Context;
                     ssi.ServiceName = "AReporterBackup";
                     ssi.Uninstall(null);
