@@ -23,42 +23,46 @@ namespace SimpleWMI
 
         public static List<object> GetAllObjects(String className)
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(BuildQuery(className));
-            ManagementObjectCollection collection = searcher.Get();
-
-            var result = new List<object>();
-
-            foreach (ManagementObject mObj in collection)
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(BuildQuery(className)))
+            using (ManagementObjectCollection collection = searcher.Get())
             {
-                // The dictionary view lets property names found at runtime become dynamic members.
-                // Each instance gets its own object.
-                var ret = new ExpandoObject() as IDictionary<string, object>;
-                foreach (var column in mObj.Properties)
+                var result = new List<object>();
+
+                foreach (ManagementObject mObj in collection)
                 {
-                    ret.Add(column.Name, column.Value);
+                    // The dictionary view lets property names found at runtime become dynamic members.
+                    // Each instance gets its own object.
+                    var ret = new ExpandoObject() as IDictionary<string, object>;
+                    foreach (var column in mObj.Properties)
+                    {
+                        ret.Add(column.Name, column.Value);
+                    }
+                    result.Add(ret);
+                    mObj.Dispose();
                 }
-                result.Add(ret);
+                return result;
             }
-            return result;
         }
 
         public static object GetObject(String className)
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(BuildQuery(className));
-            ManagementObjectCollection collection = searcher.Get();
-
-            var ret = new ExpandoObject() as IDictionary<string, object>;
-            foreach (var mObj in collection)
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(BuildQuery(className)))
+            using (ManagementObjectCollection collection = searcher.Get())
             {
-                foreach (var column in ((ManagementObject)mObj).Properties)
+                var ret = new ExpandoObject() as IDictionary<string, object>;
+                foreach (var mObj in collection)
                 {
-                    ret.Add(column.Name, column.Value);
+                    foreach (var column in ((ManagementObject)mObj).Properties)
+                    {
+                        ret.Add(column.Name, column.Value);
+                    }
+                    ((ManagementObject)mObj).Dispose();
+                    // Stop after the first instance. If the query returns nothing, the caller gets an
+                    // empty dynamic object rather than null.
+                    break;
                 }
-                // Stop after the first instance. If the query returns nothing, the caller gets an
-                // empty dynamic object rather than null.
-                break;
+                return ret;
             }
-            return ret;
         }
     }
 }
