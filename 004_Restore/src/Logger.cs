@@ -48,13 +48,19 @@ namespace Restore
         public void WriteLog(string log, string szFilePath, string szlogPrefix)
         {
             mutexL.WaitOne();
-            using (StreamWriter sw = new StreamWriter(szPath + szFilePath, true))
+            try
             {
-                DateTime dtNow = DateTime.Now;
-                string szDate = dtNow.ToString("MM-dd-yyyy HH:mm:ss");
-                sw.WriteLine(szDate + " - " + szlogPrefix + log);
+                using (StreamWriter sw = new StreamWriter(szPath + szFilePath, true))
+                {
+                    DateTime dtNow = DateTime.Now;
+                    string szDate = dtNow.ToString("MM-dd-yyyy HH:mm:ss");
+                    sw.WriteLine(szDate + " - " + szlogPrefix + log);
+                }
             }
-            mutexL.ReleaseMutex();
+            finally
+            {
+                mutexL.ReleaseMutex();
+            }
         }
     }
 }
