@@ -59,7 +59,8 @@ namespace DataBackUpDB
 
             mutexL.WaitOne();
 
-          
+            try
+            {
                 using (StreamWriter text = new StreamWriter(szPath + szFilePath, true))
                 {
                     DateTime time = DateTime.Now;
@@ -67,8 +68,11 @@ namespace DataBackUpDB
                     string result = time.ToString("MM-dd-yyyy HH:mm:ss");
                     text.WriteLine(result + " - " + szlogPrefix + log);
                 }
-            
-            mutexL.ReleaseMutex();
+            }
+            finally
+            {
+                mutexL.ReleaseMutex();
+            }
         }
     }
 }
