@@ -41,7 +41,7 @@ namespace BackUpInterval
       }
       catch (Exception ex)
       {
-        WriteLog("Logger  Error: " + ex.Message.ToString(), szFilePath, szPrefix);
+        WriteLog("Logger  Error: " + ex.Message, szFilePath, szPrefix);
       }
     }
     /// <summary>

@@ -44,7 +44,7 @@ namespace DataBackUpDB
             }
             catch (Exception ex)
             {
-                WriteLog("Logger  Error: " + ex.Message.ToString(), szFilePath, szPrefix);
+                WriteLog("Logger  Error: " + ex.Message, szFilePath, szPrefix);
             }
 
         }

@@ -29,7 +29,7 @@ namespace DataBackUpDB
                 return;                
             }          
 
-            BackUPController objBackUPController = new BackUPController();
+            new BackUPController();
             
             Application.Run(new Form1());
             

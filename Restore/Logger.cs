@@ -31,13 +31,13 @@ namespace Restore
         {
             try
             {
-                szPath = @"C:\Selnetec\"+ @"\UBSuite";
+                szPath = @"C:\Selnetec\\UBSuite";
                 // An unnamed Mutex only serialises writers within this process.
                 mutexL = new Mutex();
             }
             catch (Exception ex)
             {
-                WriteLog("Logger  Error: " + ex.Message.ToString(), szFilePath, szPrefix);
+                WriteLog("Logger  Error: " + ex.Message, szFilePath, szPrefix);
             }
         }
 

@@ -28,10 +28,10 @@ namespace ServiceFile
             var blnflag = false;
             try
             {
-                string intpath = "C:\\Selnetec\\UBSuite\\"+@"Common Files" + "\\";
+                string intpath = "C:\\Selnetec\\UBSuite\\Common Files\\";
                 // The service is unregistered before its process is killed, so the service manager
                 // does not restart it.
-                if (ServiceController.GetServices().Any(s => s.ServiceName == "WinService") == true)// check servicename exists
+                if (ServiceController.GetServices().Any(s => s.ServiceName == "WinService"))// check servicename exists
                 {
                     objLogger.WriteLog("WinService Exists", szFilePath, szPrefix);
                     ServiceInstaller ssi = new ServiceInstaller();
@@ -59,9 +59,9 @@ namespace ServiceFile
 
                 // The existence check comes before the uninstall so a missing service is skipped
                 // instead of throwing.
-                var blnBckup = (ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup"));
+                var blnBckup = ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup");
                 var strPath = Path.Combine(intpath, @"AReporterBackup.exe");
-                if (blnBckup == true)
+                if (blnBckup)
                 {
                     objLogger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                     ServiceInstaller ssi = new ServiceInstaller();
@@ -137,7 +137,7 @@ namespace ServiceFile
 
                 // Lists both files and subfolders of Common Files so that each kind can be handled
                 // in its own branch.
-                foreach (var dirname in Directory.EnumerateFileSystemEntries("C:\\Selnetec\\UBSuite\\" + @"Common Files").ToList())
+                foreach (var dirname in Directory.EnumerateFileSystemEntries("C:\\Selnetec\\UBSuite\\Common Files").ToList())
                 {
                     try
                     {
@@ -264,7 +264,7 @@ namespace ServiceFile
                 {
                     // This succeeds only once Common Files is empty. A kept ServiceFile.exe or a
                     // leftover subfolder makes it fail, and the error is logged.
-                    Directory.Delete("C:\\Selnetec\\UBSuite\\" + @"Common Files");
+                    Directory.Delete("C:\\Selnetec\\UBSuite\\Common Files");
                 }
                 catch (Exception err)
                 {

@@ -50,13 +50,13 @@ namespace SimpleWMI
             using (ManagementObjectCollection collection = searcher.Get())
             {
                 var ret = new ExpandoObject() as IDictionary<string, object>;
-                foreach (var mObj in collection)
+                foreach (ManagementObject mObj in collection)
                 {
-                    foreach (var column in ((ManagementObject)mObj).Properties)
+                    foreach (var column in mObj.Properties)
                     {
                         ret.Add(column.Name, column.Value);
                     }
-                    ((ManagementObject)mObj).Dispose();
+                    mObj.Dispose();
                     // Stop after the first instance. If the query returns nothing, the caller gets an
                     // empty dynamic object rather than null.
                     break;

@@ -1,4 +1,3 @@
-using BackUpInterval;
 using System.Data.SQLite;
 namespace BackUpInterval.Classes
 {

@@ -1,4 +1,3 @@
-using Restore.Classes.SP;
 using System;
 using System.Data.SQLite;
 

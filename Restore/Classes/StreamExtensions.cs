@@ -19,7 +19,7 @@ namespace Restore.Classes
                 byte[] buffer = new byte[bufferSize];
                 UInt64 totalRead = 0;
                 int bytesRead;
-                while ((int)(bytesRead = await source.ReadAsync(buffer, 0, buffer.Length, cancellationToken)) > 0)
+                while ((bytesRead = await source.ReadAsync(buffer, 0, buffer.Length, cancellationToken)) > 0)
                 {
                     await destination.WriteAsync(buffer, 0, bytesRead, cancellationToken);
                     totalRead += Convert.ToUInt64(bytesRead);

@@ -2,7 +2,6 @@ using System;
 using System.Configuration.Install;
 using System.Data;
 using System.Data.SQLite;
-using BackUpInterval;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
@@ -114,9 +113,8 @@ namespace BackUpInterval.Classes.SP
                 {
                     logger.WriteLog("Admin Account", szFilePath, szPrefix);
 
-                    string strCommonsAppPath = "";
                     string strInfo = @"C:\Selnetec\UBSuite\Common Files";
-                    strCommonsAppPath = strInfo + @"\";
+                    string strCommonsAppPath = strInfo + @"\";
                     // Opened writable under HKEY_CLASSES_ROOT. FilePath is written without a
                     // trailing backslash on both the create and the update path.
                     RegistryKey regkey = Registry.ClassesRoot.OpenSubKey("ActivityReporterDataBackUp", true);
@@ -199,7 +197,7 @@ namespace BackUpInterval.Classes.SP
             try
             {
                 WindowsIdentity WI = WindowsIdentity.GetCurrent();
-                WindowsPrincipal WP = new System.Security.Principal.WindowsPrincipal(WI);
+                WindowsPrincipal WP = new WindowsPrincipal(WI);
                 return WP.IsInRole(WindowsBuiltInRole.Administrator);
             }
             catch

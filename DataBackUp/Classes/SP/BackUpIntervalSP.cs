@@ -116,7 +116,7 @@ namespace DataBackUp.Classes.SP
                 SQLiteCommand cmd = new SQLiteCommand("UPDATE tbl_BackUpInterval " +
                                "SET currentDate = @currentDate " +
                                "  WHERE backUpIntervalId = '1';", DBSqliteCon);
-                cmd.CommandType = CommandType.Text; ;
+                cmd.CommandType = CommandType.Text;
                 cmd.Parameters.Add("@currentDate", DbType.String).Value = strToday;
                 cmd.ExecuteNonQuery();
                 DBSqliteCon.Close();

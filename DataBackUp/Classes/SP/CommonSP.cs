@@ -85,9 +85,8 @@ namespace DataBackUp.Classes.SP
                 if (IsAdmin())
                 {
                     logger.WriteLog("Admin Account", szFilePath, szPrefix);
-                    string path = "";
                     var folder = @"C:\Selnetec\UBSuite\Common Files";
-                    path = folder + "\\";
+                    var path = folder + "\\";
                     RegistryKey appReg = Registry.ClassesRoot.OpenSubKey("ActivityReporterDataBackUp", true);
                     if (appReg == null)
                     {
@@ -167,8 +166,7 @@ namespace DataBackUp.Classes.SP
             {
                 WindowsIdentity identity = WindowsIdentity.GetCurrent();
                 WindowsPrincipal principal = new WindowsPrincipal(identity);
-                bool result = principal.IsInRole(WindowsBuiltInRole.Administrator);
-                return result;
+                return principal.IsInRole(WindowsBuiltInRole.Administrator);
             }
             catch (Exception)
             {

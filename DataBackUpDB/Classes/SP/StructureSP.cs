@@ -94,9 +94,7 @@ namespace DataBackUpDB.Classes.SP
                      if (DBSqliteCon.State == ConnectionState.Closed)
                          DBSqliteCon.Open();
 
-                     System.Data.Common.DbCommand objCommand = new SQLiteCommand("Delete From tbl_Structure" +
-                                                            ";"
-                                                             , DBSqliteCon);
+                     SQLiteCommand objCommand = new SQLiteCommand("Delete From tbl_Structure;", DBSqliteCon);
 
                      objCommand.CommandType = CommandType.Text;
 

@@ -20,7 +20,7 @@ namespace Restore.Classes.SP
                 {
                     DBSqliteCon.Open();
                 }
-                SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand("SELECT backUpIntervalId,backUpInterval,backUpLocation,date " +
+                SQLiteCommand cmd = new SQLiteCommand("SELECT backUpIntervalId,backUpInterval,backUpLocation,date " +
                     " FROM tbl_BackUpInterval", DBSqliteCon);
 
 
