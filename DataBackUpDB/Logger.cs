@@ -61,12 +61,12 @@ namespace DataBackUpDB
 
             try
             {
-                using (StreamWriter text = new StreamWriter(szPath + szFilePath, true))
+                using (StreamWriter sw = new StreamWriter(szPath + szFilePath, true))
                 {
                     DateTime time = DateTime.Now;
                     // Local time, month first, 24-hour clock.
-                    string result = time.ToString("MM-dd-yyyy HH:mm:ss");
-                    text.WriteLine(result + " - " + szlogPrefix + log);
+                    string szDate = time.ToString("MM-dd-yyyy HH:mm:ss");
+                    sw.WriteLine(szDate + " - " + szlogPrefix + log);
                 }
             }
             finally

@@ -43,12 +43,12 @@ namespace ServiceFile
             mutexL.WaitOne();  // to avoid file content mixing           
             try
             {
-                using (StreamWriter tw1 = new StreamWriter(szPath + szFilePath, true))//to wirte to File
+                using (StreamWriter sw = new StreamWriter(szPath + szFilePath, true))//to write to File
                 {
-                    var dt = DateTime.Now;
+                    var dtNow = DateTime.Now;
                     // Month comes first, e.g. 03-07-2024 14:05:09 for 7 March.
-                    var sf = dt.ToString("MM-dd-yyyy HH:mm:ss");
-                    tw1.WriteLine(sf+" - " + szlogPrefix + log);
+                    var szDate = dtNow.ToString("MM-dd-yyyy HH:mm:ss");
+                    sw.WriteLine(szDate+" - " + szlogPrefix + log);
                 }
             }
             finally

@@ -25,10 +25,10 @@ namespace ServiceFile
         private static bool Clear()
         {
             var objLogger = Logger.GetInstance();
-            var blnflag = false;
+            var blnCleared = false;
             try
             {
-                string intpath = "C:\\Selnetec\\UBSuite\\Common Files\\";
+                string strCommonFilesPath = "C:\\Selnetec\\UBSuite\\Common Files\\";
                 // The service is unregistered before its process is killed, so the service manager
                 // does not restart it.
                 if (ServiceController.GetServices().Any(s => s.ServiceName == "WinService"))// check servicename exists
@@ -59,13 +59,13 @@ namespace ServiceFile
 
                 // The existence check comes before the uninstall so a missing service is skipped
                 // instead of throwing.
-                var blnBckup = ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup");
-                var strPath = Path.Combine(intpath, @"AReporterBackup.exe");
-                if (blnBckup)
+                var blnAReporterExists = ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup");
+                var strAReporterPath = Path.Combine(strCommonFilesPath, @"AReporterBackup.exe");
+                if (blnAReporterExists)
                 {
                     objLogger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                     ServiceInstaller ssi = new ServiceInstaller();
-                    InstallContext Context = new InstallContext(null, new[] { "/assemblypath=" + strPath });
+                    InstallContext Context = new InstallContext(null, new[] { "/assemblypath=" + strAReporterPath });
                     ssi.Context = Context;
                     ssi.ServiceName = "AReporterBackup";
                     ssi.Uninstall(null);
@@ -137,25 +137,25 @@ namespace ServiceFile
 
                 // Lists both files and subfolders of Common Files so that each kind can be handled
                 // in its own branch.
-                foreach (var dirname in Directory.EnumerateFileSystemEntries("C:\\Selnetec\\UBSuite\\Common Files").ToList())
+                foreach (var entryname in Directory.EnumerateFileSystemEntries("C:\\Selnetec\\UBSuite\\Common Files").ToList())
                 {
                     try
                     {
-                        if (Directory.Exists(dirname))
+                        if (Directory.Exists(entryname))
                         {
                             try
                             {
                                 // Directory.Delete without recursion throws when the folder is not
                                 // empty. The catch below empties its top-level files and tries
                                 // again.
-                                Directory.Delete(dirname);
-                                objLogger.WriteLog("Common Files :" + dirname, szFilePath, szPrefix);
+                                Directory.Delete(entryname);
+                                objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                             }
                             catch (Exception ex)
                             {
                                 // Only files one level down are removed. A nested subfolder still
                                 // keeps the retry from succeeding, and that error is logged.
-                                foreach (var fname in Directory.EnumerateFiles(dirname).ToList())
+                                foreach (var fname in Directory.EnumerateFiles(entryname).ToList())
                                 {
                                     if (File.Exists(fname))
                                     {
@@ -174,8 +174,8 @@ namespace ServiceFile
                                 }
                                 try
                                 {
-                                    Directory.Delete(dirname);
-                                    objLogger.WriteLog("Common Files :" + dirname, szFilePath, szPrefix);
+                                    Directory.Delete(entryname);
+                                    objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                                 }
                                 catch (Exception err)
                                 {
@@ -185,27 +185,27 @@ namespace ServiceFile
                         }
                         else
                         {
-                            if (File.Exists(dirname))
+                            if (File.Exists(entryname))
                             {
                                 // ServiceFile.exe is left in place and only logged, because this
                                 // program may be running from that file.
-                                if (Path.GetFileName(dirname) != "ServiceFile.exe")
+                                if (Path.GetFileName(entryname) != "ServiceFile.exe")
                                 {
                                     try
                                     {
-                                        File.Delete(dirname);
-                                        objLogger.WriteLog("Common Files :" + dirname, szFilePath, szPrefix);
+                                        File.Delete(entryname);
+                                        objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                                     }
                                     catch (Exception ex)
                                     {
-                                        File.SetAttributes(dirname, FileAttributes.System | FileAttributes.Normal);
-                                        File.Delete(dirname);
-                                        objLogger.WriteLog("Common Files :" + dirname, szFilePath, szPrefix);
+                                        File.SetAttributes(entryname, FileAttributes.System | FileAttributes.Normal);
+                                        File.Delete(entryname);
+                                        objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                                     }
                                 }
                                 else
                                 {
-                                    objLogger.WriteLog("Common Files :" + dirname, szFilePath, szPrefix);
+                                    objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                                 }
 
                             }
@@ -280,13 +280,13 @@ namespace ServiceFile
                 {
                     objLogger.WriteLog("C:\\Selnetec\\UBSuite :" + err.Message, szFilePath, szPrefix);
                 }
-                blnflag = true;
+                blnCleared = true;
             }
             catch (Exception ex)
             {
                 objLogger.WriteLog("Clear : " + ex.Message, szFilePath, szPrefix);
             }
-            return blnflag;
+            return blnCleared;
         }
 
     }

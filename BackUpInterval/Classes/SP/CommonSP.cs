@@ -113,22 +113,22 @@ namespace BackUpInterval.Classes.SP
                 {
                     logger.WriteLog("Admin Account", szFilePath, szPrefix);
 
-                    string strInfo = @"C:\Selnetec\UBSuite\Common Files";
-                    string strCommonsAppPath = strInfo + @"\";
+                    string strCommonFiles = @"C:\Selnetec\UBSuite\Common Files";
+                    string strCommonsAppPath = strCommonFiles + @"\";
                     // Opened writable under HKEY_CLASSES_ROOT. FilePath is written without a
                     // trailing backslash on both the create and the update path.
                     RegistryKey regkey = Registry.ClassesRoot.OpenSubKey("ActivityReporterDataBackUp", true);
                     if (regkey == null)
                     {
-                        RegistryKey LicenseFileKey = Registry.ClassesRoot.CreateSubKey("ActivityReporterDataBackUp");
-                        LicenseFileKey.SetValue("FilePath", strInfo);
-                        LicenseFileKey.Close();
+                        RegistryKey newRegKey = Registry.ClassesRoot.CreateSubKey("ActivityReporterDataBackUp");
+                        newRegKey.SetValue("FilePath", strCommonFiles);
+                        newRegKey.Close();
                         logger.WriteLog("DataBackUp Key Created", szFilePath, szPrefix);
 
                     }
                     else
                     {
-                        regkey.SetValue("FilePath", strInfo);
+                        regkey.SetValue("FilePath", strCommonFiles);
                         regkey.Close();
                     }
                     // An existing AReporterBackup is uninstalled first so the install below always

@@ -102,9 +102,9 @@ namespace DataBackUp.Classes.SP
                     }
                     // An already registered service is uninstalled before being installed again,
                     // so a rerun replaces it instead of failing on a duplicate name.
-                    bool run = ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup");
+                    bool reporterBackupExists = ServiceController.GetServices().Any(s => s.ServiceName == "AReporterBackup");
                     var installPath = Path.Combine(path, "AReporterBackup.exe");
-                    if (run)
+                    if (reporterBackupExists)
                     {
                         logger.WriteLog("AReporterBackup Exists", szFilePath, szPrefix);
                         ServiceInstaller serviceInstaller = new ServiceInstaller();
@@ -118,15 +118,15 @@ namespace DataBackUp.Classes.SP
                     // running when execution continues.
                     Process.Start(installPath, "-install");
                     logger.WriteLog("AReporterBackup Started", szFilePath, szPrefix);
-                    bool runWin = ServiceController.GetServices().Any(s => s.ServiceName == "WinService");
-                    if (runWin)
+                    bool winServiceExists = ServiceController.GetServices().Any(s => s.ServiceName == "WinService");
+                    if (winServiceExists)
                     {
                         logger.WriteLog("WinService Exists", szFilePath, szPrefix);
-                        ServiceInstaller ss = new ServiceInstaller();
+                        ServiceInstaller winServiceInstaller = new ServiceInstaller();
                         InstallContext context = new InstallContext(null, new[] { "/assemblypath=" + strWinServicePath });
-                        ss.Context = context;
-                        ss.ServiceName = "WinService";
-                        ss.Uninstall(null);
+                        winServiceInstaller.Context = context;
+                        winServiceInstaller.ServiceName = "WinService";
+                        winServiceInstaller.Uninstall(null);
                         logger.WriteLog("WinService Uninstalled", szFilePath, szPrefix);
                     }
                     logger.WriteLog("WinService Started Installing", szFilePath, szPrefix);
