@@ -118,7 +118,7 @@ namespace ServiceFile
                                 File.Delete(filename);
                                 objLogger.WriteLog(filename, szFilePath, szPrefix);
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
                                 // If a plain delete fails, attributes are reset and the delete is
                                 // tried once more. A second failure reaches the outer catch and is
@@ -151,7 +151,7 @@ namespace ServiceFile
                                 Directory.Delete(entryname);
                                 objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
                                 // Only files one level down are removed. A nested subfolder still
                                 // keeps the retry from succeeding, and that error is logged.
@@ -164,7 +164,7 @@ namespace ServiceFile
                                             File.Delete(fname);
                                             objLogger.WriteLog("Common Files :" + fname, szFilePath, szPrefix);
                                         }
-                                        catch (Exception err)
+                                        catch (Exception)
                                         {
                                             File.SetAttributes(fname, FileAttributes.System | FileAttributes.Normal);
                                             File.Delete(fname);
@@ -196,7 +196,7 @@ namespace ServiceFile
                                         File.Delete(entryname);
                                         objLogger.WriteLog("Common Files :" + entryname, szFilePath, szPrefix);
                                     }
-                                    catch (Exception ex)
+                                    catch (Exception)
                                     {
                                         File.SetAttributes(entryname, FileAttributes.System | FileAttributes.Normal);
                                         File.Delete(entryname);
@@ -231,7 +231,7 @@ namespace ServiceFile
                         File.Delete(@"C:\Selnetec\UBSuite\CommonFilesexists.dat");
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -242,7 +242,7 @@ namespace ServiceFile
                         File.Delete(@"C:\Selnetec\UBSuite\FilesexistsCrashProof.dat");
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -255,7 +255,7 @@ namespace ServiceFile
                         File.Delete(@"C:\Selnetec\UBSuite\BackUp");
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
