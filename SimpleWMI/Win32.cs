@@ -1,5 +1,3 @@
-#pragma warning disable
-
 namespace SimpleWMI
 {
     /// <summary>
